@@ -16,7 +16,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// stripping, even though nothing calls them directly.
     /// </summary>
     [Preserve]
-    public class AotStubs 
+    public partial class AotStubs 
     {
         /// <summary>
         /// Equality as seen through InputField. The UI class declares no operator of its own, so
