@@ -5,13 +5,14 @@ using System;
 using System.Linq;
 using Mono.Cecil;
 using Unity.VisualScripting.Generated.Aot;
+using UnityEngine.Scripting;
 
 using (var module = ModuleDefinition.ReadModule(typeof(AotStubs).Assembly.Location))
 {
     var stubs = module.GetType(typeof(AotStubs).FullName);
     foreach (var method in stubs.Methods)
     {
-        if (!method.CustomAttributes.Any(a => a.AttributeType.FullName == "UnityEngine.Scripting.PreserveAttribute"))
+        if (!method.CustomAttributes.Any(a => a.AttributeType.FullName == typeof(PreserveAttribute).FullName))
             continue;
         if (args.Length > 0 && !args.Any(prefix => method.Name.StartsWith(prefix, StringComparison.Ordinal)))
             continue;
