@@ -23,7 +23,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // even though nothing reads it. The explicit bool cast resolves to the implicit
             // conversion operator declared on UnityEngine.Object; with p0 null, as here, it yields
             // false.
-            var o0 = (System.Boolean)p0;
+            var result = (System.Boolean)p0;
 
             // The invoker is generic over bool, a value type, so ahead-of-time compilation cannot
             // reuse code made for reference-type arguments. It needs this exact
@@ -31,14 +31,14 @@ namespace Unity.VisualScripting.Generated.Aot
             // graph calling the operator through it has no native code to run. Only the
             // constructed type matters here, so the constructor gets null instead of a bound
             // method.
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             // Calling with the target and the real argument compiles the typed one-argument Invoke
             // of this instantiation.
-            o0u.Invoke(default(System.Object), p0);
+            invoker.Invoke(default(System.Object), p0);
             // Passing only the target cannot match the typed overload called above, so it binds to
             // another Invoke of the same invoker. Both entry points then get native code for this
             // instantiation, whichever one a graph uses at run time.
-            o0u.Invoke(default(System.Object));
+            invoker.Invoke(default(System.Object));
         }
         
         /// <summary>
@@ -54,16 +54,16 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             // Both operands are null, so == yields true here; the stub needs no live objects,
             // since only the call site has to exist in compiled code.
-            var o0 = p0 == p1;
+            var result = p0 == p1;
 
             // The type arguments must match the binary operator exactly: two UnityEngine.Object
             // operands, then the bool result. A different count or order would instantiate another
             // generic type and leave the one graphs use without native code.
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
             // As in the one-argument stub, the call with the target alone binds to the other
             // Invoke overload of the two-argument invoker, so both are compiled.
-            o0u.Invoke(default(System.Object));
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -73,13 +73,13 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             // Inequality is its own operator method, separate from ==, so it needs its own direct
             // call to be kept; with both operands null it yields false.
-            var o0 = p0 != p1;
+            var result = p0 != p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             // Passing both operands in order compiles the typed two-argument Invoke for this
             // instantiation.
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         /// <summary>
@@ -92,14 +92,14 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             // The result is kept in a local only because a bare cast cannot stand as a statement.
-            var o0 = (System.Boolean)p0;
+            var result = (System.Boolean)p0;
 
             // This single-operand invoker type is the same in every implicit-conversion stub. A
             // repeat adds no new generic instantiation, but it keeps each stub working alone if
             // another is deleted.
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -109,11 +109,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = default(UnityEngine.Object);
             // The direct comparison keeps the operator method itself; the invoker lines below
             // cover the path a graph takes when it calls the operator.
-            var o0 = p0 == p1;
+            var result = p0 == p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -121,22 +121,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 != p1;
+            var result = p0 != p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
         public static void TMPro_TMP_InputField_op_Implicit()
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
-            var o0 = (System.Boolean)p0;
+            var result = (System.Boolean)p0;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -144,11 +144,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 == p1;
+            var result = p0 == p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -156,22 +156,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 != p1;
+            var result = p0 != p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
         public static void TMPro_TMP_InputValidator_op_Implicit()
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
-            var o0 = (System.Boolean)p0;
+            var result = (System.Boolean)p0;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -179,11 +179,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 == p1;
+            var result = p0 == p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -191,22 +191,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 != p1;
+            var result = p0 != p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
-            var o0 = (System.Boolean)p0;
+            var result = (System.Boolean)p0;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -214,11 +214,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 == p1;
+            var result = p0 == p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -226,22 +226,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 != p1;
+            var result = p0 != p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
-            var o0 = (System.Boolean)p0;
+            var result = (System.Boolean)p0;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -249,11 +249,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 == p1;
+            var result = p0 == p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -261,22 +261,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 != p1;
+            var result = p0 != p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Implicit()
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
-            var o0 = (System.Boolean)p0;
+            var result = (System.Boolean)p0;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -284,11 +284,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 == p1;
+            var result = p0 == p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -296,22 +296,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 != p1;
+            var result = p0 != p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
         public static void TMPro_TMP_Settings_op_Implicit()
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
-            var o0 = (System.Boolean)p0;
+            var result = (System.Boolean)p0;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -319,11 +319,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 == p1;
+            var result = p0 == p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -331,22 +331,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 != p1;
+            var result = p0 != p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
         public static void TMPro_TMP_SpriteAnimator_op_Implicit()
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
-            var o0 = (System.Boolean)p0;
+            var result = (System.Boolean)p0;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -354,11 +354,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 == p1;
+            var result = p0 == p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -366,22 +366,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 != p1;
+            var result = p0 != p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
         public static void TMPro_TMP_SpriteAsset_op_Implicit()
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
-            var o0 = (System.Boolean)p0;
+            var result = (System.Boolean)p0;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -389,11 +389,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 == p1;
+            var result = p0 == p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -401,22 +401,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 != p1;
+            var result = p0 != p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
         public static void TMPro_TMP_StyleSheet_op_Implicit()
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
-            var o0 = (System.Boolean)p0;
+            var result = (System.Boolean)p0;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -424,11 +424,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 == p1;
+            var result = p0 == p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -436,22 +436,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 != p1;
+            var result = p0 != p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
         public static void TMPro_TMP_SubMesh_op_Implicit()
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
-            var o0 = (System.Boolean)p0;
+            var result = (System.Boolean)p0;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -459,11 +459,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 == p1;
+            var result = p0 == p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -471,22 +471,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 != p1;
+            var result = p0 != p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Implicit()
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
-            var o0 = (System.Boolean)p0;
+            var result = (System.Boolean)p0;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -494,11 +494,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 == p1;
+            var result = p0 == p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -506,22 +506,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 != p1;
+            var result = p0 != p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
         public static void TMPro_TMP_Text_op_Implicit()
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
-            var o0 = (System.Boolean)p0;
+            var result = (System.Boolean)p0;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -529,11 +529,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 == p1;
+            var result = p0 == p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -541,11 +541,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 != p1;
+            var result = p0 != p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         /// <summary>
@@ -557,11 +557,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Button_op_Implicit()
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
-            var o0 = (System.Boolean)p0;
+            var result = (System.Boolean)p0;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -569,11 +569,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 == p1;
+            var result = p0 == p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -581,22 +581,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 != p1;
+            var result = p0 != p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
         public static void UnityEngine_UI_Dropdown_op_Implicit()
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
-            var o0 = (System.Boolean)p0;
+            var result = (System.Boolean)p0;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -604,11 +604,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 == p1;
+            var result = p0 == p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -616,22 +616,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 != p1;
+            var result = p0 != p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
         public static void UnityEngine_UI_Graphic_op_Implicit()
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
-            var o0 = (System.Boolean)p0;
+            var result = (System.Boolean)p0;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -639,11 +639,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 == p1;
+            var result = p0 == p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -651,22 +651,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 != p1;
+            var result = p0 != p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
         public static void UnityEngine_UI_GraphicRaycaster_op_Implicit()
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
-            var o0 = (System.Boolean)p0;
+            var result = (System.Boolean)p0;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -674,11 +674,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 == p1;
+            var result = p0 == p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -686,22 +686,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 != p1;
+            var result = p0 != p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
         public static void UnityEngine_UI_Image_op_Implicit()
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
-            var o0 = (System.Boolean)p0;
+            var result = (System.Boolean)p0;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -709,11 +709,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 == p1;
+            var result = p0 == p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
@@ -721,22 +721,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
             UnityEngine.Object p1 = default(UnityEngine.Object);
-            var o0 = p0 != p1;
+            var result = p0 != p1;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0, p1);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(default(System.Object));
         }
         
         [Preserve]
         public static void UnityEngine_UI_InputField_op_Implicit()
         {
             UnityEngine.Object p0 = default(UnityEngine.Object);
-            var o0 = (System.Boolean)p0;
+            var result = (System.Boolean)p0;
 
-            var o0u = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o0u.Invoke(default(System.Object), p0);
-            o0u.Invoke(default(System.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(System.Object), p0);
+            invoker.Invoke(default(System.Object));
         }
     }
 }
