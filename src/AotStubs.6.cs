@@ -34,11 +34,11 @@ namespace Unity.VisualScripting.Generated.Aot
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             // Calling with the target and the real argument compiles the typed one-argument Invoke
             // of this instantiation.
-            invoker.Invoke(default(System.Object), p0);
+            invoker.Invoke(null, p0);
             // Passing only the target cannot match the typed overload called above, so it binds to
             // another Invoke of the same invoker. Both entry points then get native code for this
             // instantiation, whichever one a graph uses at run time.
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -60,10 +60,10 @@ namespace Unity.VisualScripting.Generated.Aot
             // operands, then the bool result. A different count or order would instantiate another
             // generic type and leave the one graphs use without native code.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
+            invoker.Invoke(null, p0, p1);
             // As in the one-argument stub, the call with the target alone binds to the other
             // Invoke overload of the two-argument invoker, so both are compiled.
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -78,8 +78,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             // Passing both operands in order compiles the typed two-argument Invoke for this
             // instantiation.
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -98,8 +98,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // repeat adds no new generic instantiation, but it keeps each stub working alone if
             // another is deleted.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -112,8 +112,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 == p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -124,8 +124,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 != p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -135,8 +135,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (System.Boolean)p0;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -147,8 +147,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 == p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -159,8 +159,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 != p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -170,8 +170,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (System.Boolean)p0;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -182,8 +182,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 == p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -194,8 +194,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 != p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -205,8 +205,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (System.Boolean)p0;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -217,8 +217,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 == p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -229,8 +229,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 != p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -240,8 +240,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (System.Boolean)p0;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -252,8 +252,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 == p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -264,8 +264,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 != p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -275,8 +275,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (System.Boolean)p0;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -287,8 +287,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 == p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -299,8 +299,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 != p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -310,8 +310,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (System.Boolean)p0;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -322,8 +322,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 == p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -334,8 +334,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 != p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -345,8 +345,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (System.Boolean)p0;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -357,8 +357,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 == p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -369,8 +369,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 != p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -380,8 +380,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (System.Boolean)p0;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -392,8 +392,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 == p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -404,8 +404,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 != p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -415,8 +415,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (System.Boolean)p0;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -427,8 +427,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 == p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -439,8 +439,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 != p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -450,8 +450,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (System.Boolean)p0;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -462,8 +462,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 == p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -474,8 +474,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 != p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -485,8 +485,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (System.Boolean)p0;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -497,8 +497,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 == p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -509,8 +509,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 != p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -520,8 +520,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (System.Boolean)p0;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -532,8 +532,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 == p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -544,8 +544,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 != p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -560,8 +560,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (System.Boolean)p0;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -572,8 +572,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 == p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -584,8 +584,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 != p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -595,8 +595,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (System.Boolean)p0;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -607,8 +607,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 == p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -619,8 +619,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 != p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -630,8 +630,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (System.Boolean)p0;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -642,8 +642,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 == p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -654,8 +654,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 != p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -665,8 +665,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (System.Boolean)p0;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -677,8 +677,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 == p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -689,8 +689,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 != p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -700,8 +700,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (System.Boolean)p0;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -712,8 +712,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 == p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -724,8 +724,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = p0 != p1;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0, p1);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0, p1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -735,8 +735,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (System.Boolean)p0;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(default(System.Object), p0);
-            invoker.Invoke(default(System.Object));
+            invoker.Invoke(null, p0);
+            invoker.Invoke(null);
         }
     }
 }
